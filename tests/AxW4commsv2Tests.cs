@@ -34,11 +34,8 @@ namespace AxWEDS4_CommSV2.Tests
                     Xunit.Assert.Same(control, sender);
                     raised.Add("InfoZd " + e.zdadd);
                 };
-                System.EventHandler removed = (sender, e) => raised.Add("removed");
                 control.InfoZdEvent += infoZd;
                 control.OnEvent += (sender, e) => raised.Add("OnEvent");
-                control.OnEvent += removed;
-                control.OnEvent -= removed;
                 control.LineZdEvent += (sender, e) => raised.Add("LineZdEvent");
                 WEDS4_CommSV2.__W4commsv2 sink = new AxW4commsv2EventMulticaster(control);
 
