@@ -373,8 +373,7 @@ namespace AxWEDS4_CommSV2
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EptStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.EptStr(snr);
-            return returnValue;
+            return this.ocx.EptStr(snr);
         }
         public virtual string OptStr(string snr)
         {
@@ -382,8 +381,7 @@ namespace AxWEDS4_CommSV2
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OptStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.OptStr(snr);
-            return returnValue;
+            return this.ocx.OptStr(snr);
         }
         public virtual void Z_tcpdk()
         {
@@ -499,22 +497,19 @@ namespace AxWEDS4_CommSV2
         /// </summary>
         public virtual void InfoZd(string zdadd)
         {
-            __W4commsv2_InfoZdEvent e = new __W4commsv2_InfoZdEvent(zdadd);
             // The wrapper, not this multicaster, is passed as sender so handlers see the control
             // they subscribed to.
-            this.parent.RaiseOnInfoZdEvent(this.parent, e);
+            this.parent.RaiseOnInfoZdEvent(this.parent, new __W4commsv2_InfoZdEvent(zdadd));
         }
         
         public virtual void OnEvent()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnEvent(this.parent, e);
+            this.parent.RaiseOnOnEvent(this.parent, new System.EventArgs());
         }
         
         public virtual void LineZdEvent()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnLineZdEvent(this.parent, e);
+            this.parent.RaiseOnLineZdEvent(this.parent, new System.EventArgs());
         }
     }
     /// <summary>
