@@ -423,7 +423,7 @@ namespace AxWEDS4_CommSV2
         }
         /// <summary>
         /// Runs when AxHost attaches to the created control. If the cast throws, the exception is
-        /// swallowed and ocx stays null, so every property and method below then throws
+        /// swallowed and ocx stays null, so every property and method then throws
         /// InvalidActiveXStateException instead of reaching the control.
         /// </summary>
         protected override void AttachInterfaces()
